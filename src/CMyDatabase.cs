@@ -46,6 +46,36 @@ namespace DorreRex
 			m_AgamiaData = new FORMDATA();
 			m_MarriageData = new FORMDATA();
 			//---------------------
+			// οι στήλες των πινάκων, με την σειρά του CREATE TABLE (Id στο 0)
+			// TableBaptisi
+			m_BaptisiData.m_sArrColName = new string[] {
+				"Id", "BookNum", "BookYear", "Priest", "Day", "Month", "Year", "Gender",
+				"Father", "Mother", "Family", "Birthplace", "Birthdate", "RegNum", "RegVolume", "RegYear",
+				"RegName1", "BirthGivenName", "GodParentTitle", "GodParentName", "GodParentAddressTitle", "GodParentAddress", "SignGodParentTitle", "RegName2" };
+			m_BaptisiData.m_sArrValue = new string[m_BaptisiData.m_sArrColName.Length];
+			// TableAgamia
+			m_AgamiaData.m_sArrColName = new string[] {
+				"Id", "BookNum", "BookYear", "Priest", "GenderTitle", "Name", "Father", "Mother",
+				"Family", "IDnum", "IDdate", "IDregistry", "BirthTitle", "Birthplace", "Address", "AddressTitle",
+				"AddressYear", "Age", "Profession", "Nationality", "Religion", "Marriage", "PartnerTitle", "PartnerName",
+				"PartnerFather", "MarriagePlace", "Title", "DayMonth", "Year" };
+			m_AgamiaData.m_sArrValue = new string[m_AgamiaData.m_sArrColName.Length];
+			// TableMarriage
+			m_MarriageData.m_sArrColName = new string[] {
+				"Id", "BookNum", "BookYear", "RegNum", "RegVolume", "RegYear", "Priest", "Day",
+				"Month", "Year", "Time", "SurnameH", "SurnameW", "NameH", "NameW", "ProfessionH",
+				"ProfessionW", "ReligionH", "ReligionW", "NationalityH", "NationalityW", "AFMH", "AFMW", "AMKAH",
+				"AMKAW", "InsuranceH", "InsuranceW", "BirthplaceH", "BirthplaceW", "BP_CountyH", "BP_CountyW", "BP_MunicipalityH",
+				"BP_MunicipalityW", "BP_MunicipalityRegionH", "BP_MunicipalityRegionW", "BP_CountryH", "BP_CountryW", "BirthDateH", "BirthDateW", "PermanentAddressBeforeH",
+				"PermanentAddressBeforeW", "PAB_CountyH", "PAB_CountyW", "PAB_MunicipalityH", "PAB_MunicipalityW", "PAB_MunicipalityRegionH", "PAB_MunicipalityRegionW", "PAB_CountryH",
+				"PAB_CountryW", "MunicipalityH", "MunicipalityW", "MU_CountyH", "MU_CountyW", "MU_NumberH", "MU_NumberW", "FatherNameH",
+				"FatherNameW", "MotherNameH", "MotherNameW", "PermanentAddressAfterH", "PermanentAddressAfterW", "PAA_CountyH", "PAA_CountyW", "PAA_MunicipalityH",
+				"PAA_MunicipalityW", "PAA_MunicipalityRegionH", "PAA_MunicipalityRegionW", "PAA_CountryH", "PAA_CountryW", "ChildrenNameH", "ChildrenNameW", "FamilyStateBeforeH",
+				"FamilyStateBeforeW", "MarriageGradeH", "MarriageGradeW", "EducationH", "EducationW", "MarriageLicenseNumberH", "MarriageLicenseNumberW", "MarriageFeeNumberH",
+				"MarriageFeeNumberW" };
+			m_MarriageData.m_sArrValue = new string[m_MarriageData.m_sArrColName.Length];
+			ResetFormData();
+			//---------------------
 			// σύνδεσμος του κύριου form
 			m_pMainForm = pMainForm;
 			//---------------------

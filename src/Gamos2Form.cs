@@ -94,6 +94,14 @@ namespace DorreRex
 
 		public void PrintPanel(System.Drawing.Graphics gr)
 		{
+			PrintPanel(gr, panelGamos2, tableLayoutPanelGamos2, m_pMainForm);
+		}
+
+		/// <summary>
+		/// Draws a page's panel and its table; Gamos1Form prints page 1 through it too.
+		/// </summary>
+		internal static void PrintPanel(System.Drawing.Graphics gr, Panel panelGamos2, TableLayoutPanel tableLayoutPanelGamos2, MainForm m_pMainForm)
+		{
 		    // Maps panel pixels onto the printable area. With a 893-wide clip the X scale is 1;
 		    // with 1786 it is 2. All later coordinates are in panel units.
 		    gr.ScaleTransform(gr.VisibleClipBounds.Width / panelGamos2.Width, gr.VisibleClipBounds.Height / panelGamos2.Height);
