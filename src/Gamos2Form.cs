@@ -135,7 +135,8 @@ namespace DorreRex
                     } else
 					    gr.DrawString(tempLabel.Text, tempLabel.Font, new System.Drawing.SolidBrush(tempLabel.ForeColor), tempLabel.Location.X, tempLabel.Location.Y);
                 }
-                if (controls is PictureBox)
+                // A church without a picture prints without one.
+                if (controls is PictureBox && ((PictureBox)controls).Image != null)
                 {
                     PictureBox tempPictureBox = (PictureBox)controls;
                     gr.DrawImageUnscaledAndClipped(tempPictureBox.Image,

@@ -75,6 +75,25 @@ namespace DorreRex.Tests
             return Application.OpenForms.OfType<T>().Last();
         }
 
+        public static FORMDATA Data(MainForm mainForm, CMyDatabase.DATATYPE datatype)
+        {
+            return datatype == CMyDatabase.DATATYPE.BAPTISI ? mainForm.pMyDatabase.m_BaptisiData :
+                   datatype == CMyDatabase.DATATYPE.AGAMIA ? mainForm.pMyDatabase.m_AgamiaData : mainForm.pMyDatabase.m_MarriageData;
+        }
+
+        /// <summary>Saves an entry through CMyDatabase.Update, each value its column's name and the tag.</summary>
+        public static string[] Store(MainForm mainForm, CMyDatabase.DATATYPE datatype, string sBookNum, string sBookYear, string sTag)
+        {
+            FORMDATA data = Data(mainForm, datatype);
+            for (int i = 1; i < data.m_sArrValue.Length; i++)
+                data.m_sArrValue[i] = data.m_sArrColName[i] + " " + sTag;
+            data.m_sArrValue[1] = sBookNum;
+            data.m_sArrValue[2] = sBookYear;
+            string[] values = (string[])data.m_sArrValue.Clone();
+            Assert.Equal(0, mainForm.pMyDatabase.Update(datatype));
+            return values;
+        }
+
         public void Dispose()
         {
             m_Timer.Stop();
