@@ -61,7 +61,7 @@ namespace DorreRex
         private void buttonSettings_Click(object sender, EventArgs e)
         {
             SettingsForm settingsForm = new SettingsForm(this);
-            settingsForm.ShowDialog();
+            settingsForm.ShowDialog(this);
         }
 
         private void buttonBackup_Click(object sender, EventArgs e)

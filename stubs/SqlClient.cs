@@ -42,7 +42,7 @@ namespace System.Data.SqlClient
         }
     }
 
-    internal class SqlConnection : IDisposable
+    internal class SqlConnection
     {
         internal SqliteConnection m_Sqlite;
 
@@ -90,11 +90,6 @@ namespace System.Data.SqlClient
             if (m_Sqlite != null)
                 m_Sqlite.Dispose();
             m_Sqlite = null;
-        }
-
-        public void Dispose()
-        {
-            Close();
         }
 
         internal object Run(string sql, params object[] nameValuePairs)

@@ -21,6 +21,23 @@ namespace DorreRex.Tests
             return Harness.OpenForm<Gamos1Form>();
         }
 
+        /// <summary>Starts the program and opens the declaration on its page 2.</summary>
+        private static Gamos1Form StartOnPageTwo(Harness harness, out MainForm mainForm)
+        {
+            mainForm = harness.Start();
+            Gamos1Form page1 = OpenDeclaration(mainForm);
+            Harness.Click(page1, "buttonNextPage");
+            return page1;
+        }
+
+        /// <summary>Fills both pages and saves them from page 2; returns the values by slot.</summary>
+        private static string[] Save(Gamos1Form page1, string sBookNum, string sTag)
+        {
+            string[] values = Fill(page1, sBookNum, sTag);
+            Harness.Click(page1.m_pGamos2Form, "button3");
+            return values;
+        }
+
         private static Control FieldOf(Gamos1Form page1, int slot)
         {
             string sColumn = page1.m_pMainForm.pMyDatabase.m_MarriageData.m_sArrColName[slot];
@@ -101,21 +118,17 @@ namespace DorreRex.Tests
         {
             using (Harness harness = new Harness())
             {
-                MainForm mainForm = harness.Start();
-                Gamos1Form page1 = OpenDeclaration(mainForm);
-                Harness.Click(page1, "buttonNextPage");
+                MainForm mainForm;
+                Gamos1Form page1 = StartOnPageTwo(harness, out mainForm);
 
-                string[] first = Fill(page1, "7", "a");
-                Harness.Click(page1.m_pGamos2Form, "button3");
+                string[] first = Save(page1, "7", "a");
                 Assert.Equal("Επιτυχής ανανέωση της βάσης δεδομένων", harness.Messages.Last());
                 AssertStored(mainForm, first, "1");
 
-                string[] second = Fill(page1, "8", "b");
-                Harness.Click(page1.m_pGamos2Form, "button3");
+                string[] second = Save(page1, "8", "b");
                 AssertStored(mainForm, second, "2");
 
-                string[] changed = Fill(page1, "7", "cc");
-                Harness.Click(page1.m_pGamos2Form, "button3");
+                string[] changed = Save(page1, "7", "cc");
                 AssertStored(mainForm, changed, "2");
                 AssertStored(mainForm, second, "2");
             }
@@ -126,9 +139,8 @@ namespace DorreRex.Tests
         {
             using (Harness harness = new Harness())
             {
-                MainForm mainForm = harness.Start();
-                Gamos1Form page1 = OpenDeclaration(mainForm);
-                Harness.Click(page1, "buttonNextPage");
+                MainForm mainForm;
+                Gamos1Form page1 = StartOnPageTwo(harness, out mainForm);
                 Fill(page1, "7", "a");
                 Harness.Find<TextBox>(page1, "textBoxMotherNameW").Text = "";
 
@@ -146,13 +158,10 @@ namespace DorreRex.Tests
         {
             using (Harness harness = new Harness())
             {
-                MainForm mainForm = harness.Start();
-                Gamos1Form page1 = OpenDeclaration(mainForm);
-                Harness.Click(page1, "buttonNextPage");
-                string[] saved = Fill(page1, "12", "a");
-                Harness.Click(page1.m_pGamos2Form, "button3");
-                Fill(page1, "3", "b");
-                Harness.Click(page1.m_pGamos2Form, "button3");
+                MainForm mainForm;
+                Gamos1Form page1 = StartOnPageTwo(harness, out mainForm);
+                string[] saved = Save(page1, "12", "a");
+                Save(page1, "3", "b");
 
                 // The picker finds book numbers 10 to 20 of 2025, and the first one found is chosen.
                 harness.Answer = form =>
@@ -217,9 +226,8 @@ namespace DorreRex.Tests
         {
             using (Harness harness = new Harness())
             {
-                MainForm mainForm = harness.Start();
-                Gamos1Form page1 = OpenDeclaration(mainForm);
-                Harness.Click(page1, "buttonNextPage");
+                MainForm mainForm;
+                Gamos1Form page1 = StartOnPageTwo(harness, out mainForm);
                 Gamos2Form page2 = page1.m_pGamos2Form;
                 TextBox filled1 = Harness.Find<TextBox>(page1, "textBoxSurnameH"), empty1 = Harness.Find<TextBox>(page1, "textBoxSurnameW");
                 TextBox filled2 = Harness.Find<TextBox>(page2, "textBoxNumFeeH"), empty2 = Harness.Find<TextBox>(page2, "textBoxNumFeeW");
