@@ -42,6 +42,10 @@ namespace DorreRex
 				// 12.89 inch page.
 				pd.DefaultPageSettings.PaperSize    = new System.Drawing.Printing.PaperSize("myPaper", panelGamos2.Size.Width, panelGamos2.Size.Height);
 				pd.DefaultPageSettings.Landscape    = false;
+				// The preview draws both pages, and its print button prints them: each run of the
+				// document starts again at page 1.
+				pd.PrintPage                       += new System.Drawing.Printing.PrintPageEventHandler(pd_PrintPage);
+				pd.BeginPrint                      += (s, args) => m_PrintPage = 0;
 
 				PrintPreviewDialog printPreviewDialog = new PrintPreviewDialog();
 				printPreviewDialog.Document         = pd;
@@ -62,7 +66,6 @@ namespace DorreRex
 				if (printDialog.ShowDialog() == DialogResult.OK &&
 					printPreviewDialog.ShowDialog() == DialogResult.OK)
 				{
-					pd.PrintPage                 += new System.Drawing.Printing.PrintPageEventHandler(pd_PrintPage);
 					pd.Print();
 				}
 			}

@@ -15,6 +15,10 @@ namespace DorreRex.Tests
                 MainForm mainForm = harness.Start();
 
                 Assert.Empty(harness.Messages);
+                // Each of the three tables answers its count.
+                int numRecords = -1;
+                foreach (CMyDatabase.DATATYPE datatype in new[] { CMyDatabase.DATATYPE.BAPTISI, CMyDatabase.DATATYPE.AGAMIA, CMyDatabase.DATATYPE.MARRIAGE_DECLARATION })
+                    Assert.Equal(0, mainForm.pMyDatabase.GetNumberOfRecords(datatype, ref numRecords));
                 Assert.True(File.Exists(Path.Combine(harness.Folder, "ParishRegistry.mdf")));
                 Assert.True(mainForm.pMyDatabase.IsDatabasePresent());
                 Assert.Contains(Harness.Find<ListBox>(mainForm, "listBoxEventViewer").Items.Cast<string>(), s => s.EndsWith("Επιτυχής σύνδεση στη βάση δεδομένων"));
