@@ -396,6 +396,7 @@ namespace DorreRex
             this.textBoxParentChurchName.Name = "textBoxParentChurchName";
             this.textBoxParentChurchName.ReadOnly = true;
             this.textBoxParentChurchName.Size = new Size(563, 17);
+            this.textBoxParentChurchName.TabIndex = 176;
             this.textBoxParentChurchName.TextAlign = HorizontalAlignment.Center;
             //
             // textBoxChurchName
@@ -407,6 +408,7 @@ namespace DorreRex
             this.textBoxChurchName.Name = "textBoxChurchName";
             this.textBoxChurchName.ReadOnly = true;
             this.textBoxChurchName.Size = new Size(563, 17);
+            this.textBoxChurchName.TabIndex = 177;
             this.textBoxChurchName.TextAlign = HorizontalAlignment.Center;
             //
             // label2
@@ -426,6 +428,7 @@ namespace DorreRex
             this.textBoxPhoneNumber.Name = "textBoxPhoneNumber";
             this.textBoxPhoneNumber.ReadOnly = true;
             this.textBoxPhoneNumber.Size = new Size(150, 23);
+            this.textBoxPhoneNumber.TabIndex = 178;
             //
             // pictureBoxChurch
             //
