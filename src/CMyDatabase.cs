@@ -627,10 +627,10 @@ namespace DorreRex
 			if(!OpenConnection())
 				return 7;
 			//---------------------
-			columnName1.Trim();
-			cellValue1.Trim();
-			columnName2.Trim();
-			cellValue2.Trim();
+			columnName1 = columnName1.Trim();
+			cellValue1 = cellValue1.Trim();
+			columnName2 = columnName2.Trim();
+			cellValue2 = cellValue2.Trim();
 			//---------------------
 			cmd = new SqlCommand();
 			cmd.Connection  = m_sqlConnection;
@@ -695,12 +695,12 @@ namespace DorreRex
 			short			   bReturn = -1;
 			string[]		   sOneRowData = null;
 			//---------------------
-			columnName1.Trim();
-			cellValueFrom1.Trim();
-			cellValueTo1.Trim();
-			columnName2.Trim();
-			cellValueFrom2.Trim();
-			cellValueTo2.Trim();
+			columnName1 = columnName1.Trim();
+			cellValueFrom1 = cellValueFrom1.Trim();
+			cellValueTo1 = cellValueTo1.Trim();
+			columnName2 = columnName2.Trim();
+			cellValueFrom2 = cellValueFrom2.Trim();
+			cellValueTo2 = cellValueTo2.Trim();
 			//---------------------
 			SqlParameter[] sqlParameters = new SqlParameter[]
 			{
@@ -827,9 +827,9 @@ namespace DorreRex
 			if(!OpenConnection())
 				return 7;
 			//---------------------
-			columnName1.Trim();
-			columnName2.Trim();
-			cellValue2.Trim();
+			columnName1 = columnName1.Trim();
+			columnName2 = columnName2.Trim();
+			cellValue2 = cellValue2.Trim();
 			//---------------------
 			sqlCommand = new SqlCommand();
 			sqlCommand.Connection  = m_sqlConnection;
@@ -837,18 +837,18 @@ namespace DorreRex
 			//---------------------
 			if(datatype == DATATYPE.BAPTISI)
 			{
-				// MAX runs on the NVARCHAR column as stored, and the result is parsed as an int
-				// and increased by 1. With no matching rows, MAX yields DBNull, and rowValue keeps
-				// startValue.
-				sqlCommand.CommandText = "SELECT MAX(" + columnName1 + ") FROM " + m_sDBname + ".dbo.TableBaptisi WHERE " + columnName2 + "=@value2;";
+				// The NVARCHAR column is cast to int, so MAX orders numbers as numbers (10 after 9),
+				// and the result is increased by 1. With no matching rows, MAX yields DBNull, and
+				// rowValue keeps startValue.
+				sqlCommand.CommandText = "SELECT MAX(CAST(" + columnName1 + " AS INT)) FROM " + m_sDBname + ".dbo.TableBaptisi WHERE " + columnName2 + "=@value2;";
 			}
 			else if(datatype == DATATYPE.AGAMIA)
 			{
-				sqlCommand.CommandText = "SELECT MAX(" + columnName1 + ") FROM " + m_sDBname + ".dbo.TableAgamia WHERE " + columnName2 + "=@value2;";
+				sqlCommand.CommandText = "SELECT MAX(CAST(" + columnName1 + " AS INT)) FROM " + m_sDBname + ".dbo.TableAgamia WHERE " + columnName2 + "=@value2;";
 			}
 			else if(datatype == DATATYPE.MARRIAGE_DECLARATION)
 			{
-				sqlCommand.CommandText = "SELECT MAX(" + columnName1 + ") FROM " + m_sDBname + ".dbo.TableMarriage WHERE " + columnName2 + "=@value2;";
+				sqlCommand.CommandText = "SELECT MAX(CAST(" + columnName1 + " AS INT)) FROM " + m_sDBname + ".dbo.TableMarriage WHERE " + columnName2 + "=@value2;";
 			}
 			sqlCommand.Parameters.AddWithValue("@value2", cellValue2);
 			//---------------------
@@ -1002,6 +1002,9 @@ namespace DorreRex
 								"Error",
 								MessageBoxButtons.OK, 
 								MessageBoxIcon.Error);
+				// A failed step gives the database back to all users before returning.
+				try { using(sqlCommand = new SqlCommand("ALTER DATABASE " + m_sDBname + " SET MULTI_USER", m_sqlConnection)) sqlCommand.ExecuteNonQuery(); }
+				catch(Exception) { }
 				return 3;
 			}
 			finally
@@ -1038,6 +1041,9 @@ namespace DorreRex
 								"Error",
 								MessageBoxButtons.OK, 
 								MessageBoxIcon.Error);
+				// A failed step gives the database back to all users before returning.
+				try { using(sqlCommand = new SqlCommand("ALTER DATABASE " + m_sDBname + " SET MULTI_USER", m_sqlConnection)) sqlCommand.ExecuteNonQuery(); }
+				catch(Exception) { }
 				return 3;
 			}
 			finally

@@ -170,6 +170,12 @@ namespace DorreRex
                 MessageBox.Show("Απέτυχε η ανάγνωση των ρυθμίσεων [" + ex.Message + "]");
                 return 11;
             }
+            // An offset that is not a number, or a file that ends after a tag, fails the same way.
+            catch (Exception ex) when (ex is FormatException || ex is ArgumentNullException || ex is NullReferenceException)
+            {
+                MessageBox.Show("Απέτυχε η ανάγνωση των ρυθμίσεων [" + ex.Message + "]");
+                return 11;
+            }
 
             // The using block has already disposed the reader and with it the stream; closing a
             // closed FileStream again does nothing.

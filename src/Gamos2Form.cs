@@ -61,8 +61,8 @@ namespace DorreRex
 				printDialog.PrinterSettings.FromPage= 1;
 				printDialog.PrinterSettings.ToPage  = 2;
 
-				// Short-circuit: the preview is skipped if the print dialog is cancelled, and
-				// printing needs OK from both dialogs.
+				// Short-circuit: the preview is skipped if the print dialog is cancelled. The
+				// preview's own print button prints; closing the preview returns Cancel.
 				if (printDialog.ShowDialog() == DialogResult.OK &&
 					printPreviewDialog.ShowDialog() == DialogResult.OK)
 				{

@@ -83,9 +83,11 @@ namespace DorreRex.Tests
                 Assert.Equal("1", Harness.Find<TextBox>(page1, "textBoxBookNum").Text);
                 Assert.Equal(new[] { "π. Ιωάννης", "π. Νικόλαος" }, Harness.Find<ComboBox>(page1, "comboBoxPriest").Items.Cast<string>());
 
+                // Book numbers are stored as text; the next one follows 10, not "4".
                 Harness.Store(mainForm, CMyDatabase.DATATYPE.MARRIAGE_DECLARATION, "4", sYear, "a");
-                Harness.Store(mainForm, CMyDatabase.DATATYPE.MARRIAGE_DECLARATION, "8", "2000", "b");
-                Assert.Equal("5", Harness.Find<TextBox>(OpenDeclaration(mainForm), "textBoxBookNum").Text);
+                Harness.Store(mainForm, CMyDatabase.DATATYPE.MARRIAGE_DECLARATION, "10", sYear, "c");
+                Harness.Store(mainForm, CMyDatabase.DATATYPE.MARRIAGE_DECLARATION, "80", "2000", "b");
+                Assert.Equal("11", Harness.Find<TextBox>(OpenDeclaration(mainForm), "textBoxBookNum").Text);
             }
         }
 
