@@ -566,7 +566,7 @@ namespace DorreRex
 			List<string[]>     vModifyData = null;
 			//---------------------
 			if(!OpenConnection())
-				return 7;
+				return (short)CLog.FLAGS._FAIL_OPEN_;
 			//---------------------
 			ResetFormData();
 			//---------------------
@@ -590,22 +590,22 @@ namespace DorreRex
 				bReturn = ExecuteReaderQuery(datatype, ref m_MarriageData.m_sArrValue, ref vModifyData, sQuery, m_MarriageData.m_sArrColName.Length); 
 			}
 			//---------------------
-			if(bReturn == 9)
+			if(bReturn == (short)CLog.FLAGS._EMPTY_)
 			{
 				MessageBox.Show("Η βάση δεδομένων δεν περιέχει δεδομένα");
 				ResetFormData();
 			}
-			if(bReturn == 8)
+			if(bReturn == (short)CLog.FLAGS._TOO_MANY_VALUES_)
 			{
 				MessageBox.Show("Η βάση δεδομένων δεν περιέχει δεδομένα");
 				ResetFormData();
 			}
-			if(bReturn == 13)
+			if(bReturn == (short)CLog.FLAGS._FAIL_SEARCH_)
 			{
 				MessageBox.Show("Η βάση δεδομένων δεν διαβάστηκε σωστά");
 				ResetFormData();
 			}
-			if(bReturn == 6)
+			if(bReturn == (short)CLog.FLAGS._CORRUPTED_)
 			{
 				MessageBox.Show("Η βάση δεδομένων δεν διαβάστηκε σωστά");
 				ResetFormData();
@@ -625,7 +625,7 @@ namespace DorreRex
 			rowID = -1;
 			//---------------------
 			if(!OpenConnection())
-				return 7;
+				return (short)CLog.FLAGS._FAIL_OPEN_;
 			//---------------------
 			columnName1 = columnName1.Trim();
 			cellValue1 = cellValue1.Trim();
@@ -676,7 +676,7 @@ namespace DorreRex
 			catch(Exception ex)
 			{
 				MessageBox.Show("Απέτυχε η σάρωση στην βάση δεδομένων (" + ex.Message + ")");
-				return 13;
+				return (short)CLog.FLAGS._FAIL_SEARCH_;
 			}
 			//---------------------
 			return 0;
@@ -755,19 +755,19 @@ namespace DorreRex
 			if(bReturn != 0)
 				vDataRows = new List<string[]>();
 			//---------------------
-			if(bReturn == 9)
+			if(bReturn == (short)CLog.FLAGS._EMPTY_)
 			{
 				MessageBox.Show("Η βάση δεδομένων δεν περιέχει δεδομένα");
 			}
-			if(bReturn == 8)
+			if(bReturn == (short)CLog.FLAGS._TOO_MANY_VALUES_)
 			{
 				MessageBox.Show("Η βάση δεδομένων δεν περιέχει δεδομένα");
 			}
-			if(bReturn == 13)
+			if(bReturn == (short)CLog.FLAGS._FAIL_SEARCH_)
 			{
 				MessageBox.Show("Η βάση δεδομένων δεν διαβάστηκε σωστά");
 			}
-			if(bReturn == 6)
+			if(bReturn == (short)CLog.FLAGS._CORRUPTED_)
 			{
 				MessageBox.Show("Η βάση δεδομένων δεν διαβάστηκε σωστά");
 			}
@@ -806,7 +806,7 @@ namespace DorreRex
 			catch (Exception)
 			{
 				// no such table or no data
-				return 13;
+				return (short)CLog.FLAGS._FAIL_SEARCH_;
 			}
 			//---------------------
 			return 0;
@@ -825,7 +825,7 @@ namespace DorreRex
 			//---------------------
 			// open the connection if not open
 			if(!OpenConnection())
-				return 7;
+				return (short)CLog.FLAGS._FAIL_OPEN_;
 			//---------------------
 			columnName1 = columnName1.Trim();
 			columnName2 = columnName2.Trim();
@@ -863,7 +863,7 @@ namespace DorreRex
 			catch(Exception ex)
 			{
 				MessageBox.Show("Απέτυχε η εύρεση ακολουθίας στην βάση δεδομένων (" + ex.Message + ")");
-				return 13;
+				return (short)CLog.FLAGS._FAIL_SEARCH_;
 			}
 			//---------------------
 			return 0;
@@ -880,7 +880,7 @@ namespace DorreRex
 			{
 				MessageBox.Show("Απέτυχε η αποθήκευση ενός αντίγραφου της βάσης δεδομένων επειδή δεν έχει οριστεί φάκελος στο 'settings.ini'\n\n" +
 								"Ανοίξτε τις ρυθμίσεις ώστε να ορίσετε ένα φάκελο.");
-				return 5;
+				return (short)CLog.FLAGS._NOT_FOUND_;
 			}
 			//---------------------
 			string sDbackupDB = m_pMainForm.pSettings.m_sDBbackupFolder + "\\" + m_sDBname + ".bak";
@@ -894,7 +894,7 @@ namespace DorreRex
 			try
 			{
 				if(!OpenConnection())
-					return 7;
+					return (short)CLog.FLAGS._FAIL_OPEN_;
 				sqlCommand.ExecuteNonQuery();
 			}
 			catch(Exception ex)
@@ -903,7 +903,7 @@ namespace DorreRex
 								"Error",
 								MessageBoxButtons.OK,
 								MessageBoxIcon.Error);
-				return 3;
+				return (short)CLog.FLAGS._FAIL_;
 			}
 			finally
 			{
@@ -926,13 +926,13 @@ namespace DorreRex
 			{
 				MessageBox.Show("Απέτυχε η αποθήκευση ενός αντίγραφου της βάσης δεδομένων επειδή δεν έχει οριστεί φάκελος στο 'settings.ini'\n\n" +
 								"Ανοίξτε τις ρυθμίσεις ώστε να ορίσετε ένα φάκελο.");
-				return 5;
+				return (short)CLog.FLAGS._NOT_FOUND_;
 			}
 			//---------------------
 			string sDbackupDB = m_pMainForm.pSettings.m_sDBbackupFolder + "\\" + m_sDBname + ".bak";
 			//---------------------
 			if(!OpenConnection())
-				return 7;
+				return (short)CLog.FLAGS._FAIL_OPEN_;
 			//---------------------
 			// single user
 			try
@@ -953,7 +953,7 @@ namespace DorreRex
 								"Error",
 								MessageBoxButtons.OK, 
 								MessageBoxIcon.Error);
-				return 3;
+				return (short)CLog.FLAGS._FAIL_;
 			}
 			finally
 			{
@@ -964,7 +964,7 @@ namespace DorreRex
 			try
 			{
 				if(!OpenConnection())
-					return 7;
+					return (short)CLog.FLAGS._FAIL_OPEN_;
 				sQuery = "SELECT ServerProperty(N'InstanceDefaultDataPath') AS default_file";
 				// "NONE" stays only if the server returns no row. The folder is joined to the file
 				// name without adding a separator, so the returned path must already end with one.
@@ -1005,7 +1005,7 @@ namespace DorreRex
 				// A failed step gives the database back to all users before returning.
 				try { using(sqlCommand = new SqlCommand("ALTER DATABASE " + m_sDBname + " SET MULTI_USER", m_sqlConnection)) sqlCommand.ExecuteNonQuery(); }
 				catch(Exception) { }
-				return 3;
+				return (short)CLog.FLAGS._FAIL_;
 			}
 			finally
 			{
@@ -1016,7 +1016,7 @@ namespace DorreRex
 			try
 			{
 				if(!OpenConnection())
-					return 7;
+					return (short)CLog.FLAGS._FAIL_OPEN_;
 				// USE MASTER moves this connection off the target database before RESTORE replaces
 				// it. FILE = 1 takes the first backup set in the .bak. REPLACE overwrites the
 				// existing database. STATS = 1 reports progress at every percent.
@@ -1044,7 +1044,7 @@ namespace DorreRex
 				// A failed step gives the database back to all users before returning.
 				try { using(sqlCommand = new SqlCommand("ALTER DATABASE " + m_sDBname + " SET MULTI_USER", m_sqlConnection)) sqlCommand.ExecuteNonQuery(); }
 				catch(Exception) { }
-				return 3;
+				return (short)CLog.FLAGS._FAIL_;
 			}
 			finally
 			{
@@ -1057,7 +1057,7 @@ namespace DorreRex
 				// Restores normal access after the restore. The steps must run in this order:
 				// single user, read the paths, restore, then multi user.
 				if(!OpenConnection())
-					return 7;
+					return (short)CLog.FLAGS._FAIL_OPEN_;
 				sQuery = "ALTER DATABASE " + m_sDBname + " SET MULTI_USER";
 				//---------------------
 				using(sqlCommand = new SqlCommand(sQuery, m_sqlConnection))
@@ -1071,7 +1071,7 @@ namespace DorreRex
 								"Error",
 								MessageBoxButtons.OK, 
 								MessageBoxIcon.Error);
-				return 3;
+				return (short)CLog.FLAGS._FAIL_;
 			}
 			finally
 			{
@@ -1097,7 +1097,7 @@ namespace DorreRex
 			//---------------------
 			// open the connection if not open
 			if(!OpenConnection())
-				return 7;
+				return (short)CLog.FLAGS._FAIL_OPEN_;
 
 			sqlCommand = new SqlCommand();
 			sqlCommand.Connection = m_sqlConnection;
@@ -1207,7 +1207,7 @@ namespace DorreRex
 								"Μήνυμα Λάθους",
 								MessageBoxButtons.OK,
 								MessageBoxIcon.Error);
-				return 12;
+				return (short)CLog.FLAGS._FAIL_WRITE_;
 			}
 			else if(!Orgn.IsSame(Copy, false))
 			{
@@ -1215,7 +1215,7 @@ namespace DorreRex
 								"Μήνυμα Λάθους",
 								MessageBoxButtons.OK,
 								MessageBoxIcon.Error);
-				return 12;
+				return (short)CLog.FLAGS._FAIL_WRITE_;
 			}
 			//---------------------
 			MessageBox.Show("Επιτυχής ανανέωση της βάσης δεδομένων",
@@ -1233,7 +1233,7 @@ namespace DorreRex
             //---------------------
 			// open the connection if not open
 			if(!OpenConnection())
-				return 7;
+				return (short)CLog.FLAGS._FAIL_OPEN_;
 			//---------------------
 			sqlCommand = new SqlCommand();
 			sqlCommand.Connection = m_sqlConnection;
@@ -1335,7 +1335,7 @@ namespace DorreRex
 			//---------------------
 			// open the connection if not open
 			if(!OpenConnection())
-				return 7;
+				return (short)CLog.FLAGS._FAIL_OPEN_;
 			//---------------------
 			sqlCommand = new SqlCommand();
 			sqlCommand.Connection = m_sqlConnection;
@@ -1428,7 +1428,7 @@ namespace DorreRex
 			// open the connection if not open
 			if(!OpenConnection())
 			{
-				return 7;
+				return (short)CLog.FLAGS._FAIL_OPEN_;
 			}
 			//---------------------
 			// number of columns
@@ -1466,12 +1466,12 @@ namespace DorreRex
 			{
 				// no such table or no data
 				MessageBox.Show("Απέτυχε η σάρωση στην βάση δεδομένων (" + ex.Message + ")");
-				return 13;
+				return (short)CLog.FLAGS._FAIL_SEARCH_;
 			}
 			//---------------------
 			// no data
 			if(vModifyData.Count == 0)
-				return 9;
+				return (short)CLog.FLAGS._EMPTY_;
 			//---------------------
 			if(oneDataRow != null && vModifyData.Count == 1 && iBeginRows == 1 && iEndRows == 1)
 			{
@@ -1493,13 +1493,13 @@ namespace DorreRex
 				if(iBeginRows != iEndRows)
 				{
 					MessageBox.Show("Απέτυχε η σάρωση στην βάση δεδομένων (Begin != End)");
-					return 6;
+					return (short)CLog.FLAGS._CORRUPTED_;
 				}
 				// πιθανώς oneDataRow != null αλλα vModifyData.Count > 1 (to λάθος)
 				if(oneDataRow != null && vModifyData.Count > 1)
 				{
 					MessageBox.Show("Απέτυχε η σάρωση στην βάση δεδομένων (Too many elements)");
-					return 8;
+					return (short)CLog.FLAGS._TOO_MANY_VALUES_;
 				}
 			}
 			//---------------------

@@ -60,7 +60,7 @@ namespace DorreRex
             if(result == false)
             {
                 MessageBox.Show("Απέτυχε η ανάγνωση των ρυθμίσεων [ Δεν υπάρχει το αρχείο ]");
-                return 5;
+                return (short)CLog.FLAGS._NOT_FOUND_;
             }
             try
             {
@@ -69,14 +69,14 @@ namespace DorreRex
             catch (IOException ex)
             {
                 MessageBox.Show("Απέτυχε η ανάγνωση των ρυθμίσεων [ " + ex.Message + " ]");
-                return 7;
+                return (short)CLog.FLAGS._FAIL_OPEN_;
             }
             catch (UnauthorizedAccessException ex)
             {
                 MessageBox.Show("Απέτυχε η ανάγνωση των ρυθμίσεων [ " + ex.Message + " ]");
-                return 7;
+                return (short)CLog.FLAGS._FAIL_OPEN_;
             }
-            if(fs == null) return 7;
+            if(fs == null) return (short)CLog.FLAGS._FAIL_OPEN_;
             try
             {
                 using (StreamReader sr = new StreamReader(fs))
@@ -163,18 +163,18 @@ namespace DorreRex
             catch (IOException ex)
             {
                 MessageBox.Show("Απέτυχε η ανάγνωση των ρυθμίσεων [" + ex.Message + "]");
-                return 11;
+                return (short)CLog.FLAGS._FAIL_READ_;
             }
             catch (UnauthorizedAccessException ex)
             {
                 MessageBox.Show("Απέτυχε η ανάγνωση των ρυθμίσεων [" + ex.Message + "]");
-                return 11;
+                return (short)CLog.FLAGS._FAIL_READ_;
             }
             // An offset that is not a number, or a file that ends after a tag, fails the same way.
             catch (Exception ex) when (ex is FormatException || ex is ArgumentNullException || ex is NullReferenceException)
             {
                 MessageBox.Show("Απέτυχε η ανάγνωση των ρυθμίσεων [" + ex.Message + "]");
-                return 11;
+                return (short)CLog.FLAGS._FAIL_READ_;
             }
 
             // The using block has already disposed the reader and with it the stream; closing a
@@ -200,17 +200,17 @@ namespace DorreRex
             catch (IOException)
             {
                 MessageBox.Show("Απέτυχε το άνοιγμα του αρχείου ρυθμίσεων");
-                return 7;
+                return (short)CLog.FLAGS._FAIL_OPEN_;
             }
             catch (UnauthorizedAccessException)
             {
                 MessageBox.Show("Απέτυχε το άνοιγμα του αρχείου ρυθμίσεων");
-                return 7;
+                return (short)CLog.FLAGS._FAIL_OPEN_;
             }
             if(fs == null)
             {
                 MessageBox.Show("Απέτυχε το άνοιγμα του αρχείου ρυθμίσεων");
-                return 7;
+                return (short)CLog.FLAGS._FAIL_OPEN_;
             }
             try
             {
@@ -273,12 +273,12 @@ namespace DorreRex
             catch (IOException ex)
             {
                 MessageBox.Show("Απέτυχε η εγγραφή των ρυθμίσεων [" + ex.Message + "]");
-                return 12;
+                return (short)CLog.FLAGS._FAIL_WRITE_;
             }
             catch (UnauthorizedAccessException ex)
             {
                 MessageBox.Show("Απέτυχε η εγγραφή των ρυθμίσεων [" + ex.Message + "]");
-                return 12;
+                return (short)CLog.FLAGS._FAIL_WRITE_;
             }
 
             fs.Close();
