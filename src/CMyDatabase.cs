@@ -129,10 +129,10 @@ namespace DorreRex
 			{
 				// The logical data name <name>_data set here is the name RestoreDatabaseFile uses
 				// in MOVE.
-				string sSQLiteDB = 
+				string sCreateDB = 
                     "CREATE DATABASE "+ m_sDBname +" ON PRIMARY (NAME = "+ m_sDBname +"_data, FILENAME = '" + m_sDBpath +"', SIZE = 3MB, MAXSIZE = 10GB, FILEGROWTH = 10%);";
 				//---------------------
-                sqlCommand = new SqlCommand(sSQLiteDB, m_sqlConnection);
+                sqlCommand = new SqlCommand(sCreateDB, m_sqlConnection);
 				try
 				{
                     OpenConnection();
@@ -229,31 +229,31 @@ namespace DorreRex
 		{
             SqlCommand sqlCommand = null;
             //---------------------
-            string sSQLiteDB;
+            string sQuery;
             bool   bresult = false;
 			//---------------------
             try
             {
                 // Presence means the name is listed in sys.databases. A null scalar leaves
-                // bbresult at 0, which reads as absent. A query error also reads as absent after a
-                // message box.
-                sSQLiteDB = String.Format("SELECT database_id FROM sys.databases WHERE Name = '{0}'", m_sDBname);
+                // iDatabaseId at 0, which reads as absent. A query error also reads as absent after
+                // a message box.
+                sQuery = String.Format("SELECT database_id FROM sys.databases WHERE Name = '{0}'", m_sDBname);
                 //---------------------
-                using(sqlCommand = new SqlCommand(sSQLiteDB, m_sqlConnection))
+                using(sqlCommand = new SqlCommand(sQuery, m_sqlConnection))
 				{
 					// open the connection if not open
                     OpenConnection();
 					//---------------------
 					object resultObj = sqlCommand.ExecuteScalar();
-					int    bbresult = 0;
+					int    iDatabaseId = 0;
 					//---------------------
 					if(resultObj != null)
-    					int.TryParse(resultObj.ToString(), out bbresult);
+    					int.TryParse(resultObj.ToString(), out iDatabaseId);
 					//---------------------
 					//close connection to Db
 					CloseConnection();
 					//---------------------
-					bresult = (bbresult > 0);
+					bresult = (iDatabaseId > 0);
 				}
 			}
 			catch(Exception ex)
@@ -561,7 +561,7 @@ namespace DorreRex
 		public short Retrieve(DATATYPE datatype, int rowID)
 		{
 			string             sQuery = "";
-			short              bReturn = -1;
+			short              nReturn = -1;
 			SqlCommand	       sqlCommand = null;
 			List<string[]>     vModifyData = null;
 			//---------------------
@@ -577,41 +577,41 @@ namespace DorreRex
 			if(datatype == DATATYPE.BAPTISI)
 			{
 				sQuery = "select * from " + m_sDBname + ".dbo.TableBaptisi where Id=" + rowID.ToString();
-				bReturn = ExecuteReaderQuery(datatype, ref m_BaptisiData.m_sArrValue, ref vModifyData, sQuery, m_BaptisiData.m_sArrColName.Length); 
+				nReturn = ExecuteReaderQuery(datatype, ref m_BaptisiData.m_sArrValue, ref vModifyData, sQuery, m_BaptisiData.m_sArrColName.Length); 
 			}
 			else if(datatype == DATATYPE.AGAMIA)
 			{
 				sQuery = "select * from " + m_sDBname + ".dbo.TableAgamia where Id=" + rowID.ToString();
-				bReturn = ExecuteReaderQuery(datatype, ref m_AgamiaData.m_sArrValue, ref vModifyData, sQuery, m_AgamiaData.m_sArrColName.Length); 
+				nReturn = ExecuteReaderQuery(datatype, ref m_AgamiaData.m_sArrValue, ref vModifyData, sQuery, m_AgamiaData.m_sArrColName.Length); 
 			}
 			else if(datatype == DATATYPE.MARRIAGE_DECLARATION)
 			{
 				sQuery = "select * from " + m_sDBname + ".dbo.TableMarriage where Id=" + rowID.ToString();
-				bReturn = ExecuteReaderQuery(datatype, ref m_MarriageData.m_sArrValue, ref vModifyData, sQuery, m_MarriageData.m_sArrColName.Length); 
+				nReturn = ExecuteReaderQuery(datatype, ref m_MarriageData.m_sArrValue, ref vModifyData, sQuery, m_MarriageData.m_sArrColName.Length); 
 			}
 			//---------------------
-			if(bReturn == (short)CLog.FLAGS._EMPTY_)
+			if(nReturn == (short)CLog.FLAGS._EMPTY_)
 			{
 				MessageBox.Show("Η βάση δεδομένων δεν περιέχει δεδομένα");
 				ResetFormData();
 			}
-			if(bReturn == (short)CLog.FLAGS._TOO_MANY_VALUES_)
+			if(nReturn == (short)CLog.FLAGS._TOO_MANY_VALUES_)
 			{
 				MessageBox.Show("Η βάση δεδομένων δεν περιέχει δεδομένα");
 				ResetFormData();
 			}
-			if(bReturn == (short)CLog.FLAGS._FAIL_SEARCH_)
+			if(nReturn == (short)CLog.FLAGS._FAIL_SEARCH_)
 			{
 				MessageBox.Show("Η βάση δεδομένων δεν διαβάστηκε σωστά");
 				ResetFormData();
 			}
-			if(bReturn == (short)CLog.FLAGS._CORRUPTED_)
+			if(nReturn == (short)CLog.FLAGS._CORRUPTED_)
 			{
 				MessageBox.Show("Η βάση δεδομένων δεν διαβάστηκε σωστά");
 				ResetFormData();
 			}
 			//---------------------
-			return bReturn;
+			return nReturn;
 		}
 		//--------------------------------------------------------------------------
 		public short Search(DATATYPE datatype, //DB type
@@ -692,7 +692,7 @@ namespace DorreRex
                                   string cellValueTo2) // and the field's value to
         {
 			string		       QUERY = "";
-			short			   bReturn = -1;
+			short			   nReturn = -1;
 			string[]		   sOneRowData = null;
 			//---------------------
 			columnName1 = columnName1.Trim();
@@ -725,7 +725,7 @@ namespace DorreRex
 					QUERY = "select * from " + m_sDBname + ".dbo.TableBaptisi where cast(" +
 							columnName1 + " as int)>=@from1 and cast(" + columnName1 + " as int)<=@to1 and " +
 							columnName2 + ">=@from2 and " + columnName2 + "<=@to2";
-				bReturn = ExecuteReaderQuery(datatype, ref sOneRowData, ref vDataRows, QUERY, m_BaptisiData.m_sArrColName.Length, sqlParameters);
+				nReturn = ExecuteReaderQuery(datatype, ref sOneRowData, ref vDataRows, QUERY, m_BaptisiData.m_sArrColName.Length, sqlParameters);
 			}
 			else if(datatype == DATATYPE.AGAMIA)
 			{
@@ -737,7 +737,7 @@ namespace DorreRex
 					QUERY = "select * from " + m_sDBname + ".dbo.TableAgamia where cast(" +
 							columnName1 + " as int)>=@from1 and cast(" + columnName1 + " as int)<=@to1 and " +
 							columnName2 + ">=@from2 and " + columnName2 + "<=@to2";
-				bReturn = ExecuteReaderQuery(datatype, ref sOneRowData, ref vDataRows, QUERY, m_AgamiaData.m_sArrColName.Length, sqlParameters);
+				nReturn = ExecuteReaderQuery(datatype, ref sOneRowData, ref vDataRows, QUERY, m_AgamiaData.m_sArrColName.Length, sqlParameters);
 			}
 			else if(datatype == DATATYPE.MARRIAGE_DECLARATION)
 			{
@@ -749,30 +749,30 @@ namespace DorreRex
 					QUERY = "select * from " + m_sDBname + ".dbo.TableMarriage where cast(" +
 							columnName1 + " as int)>=@from1 and cast(" + columnName1 + " as int)<=@to1 and " +
 							columnName2 + ">=@from2 and " + columnName2 + "<=@to2";
-				bReturn = ExecuteReaderQuery(datatype, ref sOneRowData, ref vDataRows, QUERY, m_MarriageData.m_sArrColName.Length, sqlParameters);
+				nReturn = ExecuteReaderQuery(datatype, ref sOneRowData, ref vDataRows, QUERY, m_MarriageData.m_sArrColName.Length, sqlParameters);
 			}
 			//---------------------
-			if(bReturn != 0)
+			if(nReturn != 0)
 				vDataRows = new List<string[]>();
 			//---------------------
-			if(bReturn == (short)CLog.FLAGS._EMPTY_)
+			if(nReturn == (short)CLog.FLAGS._EMPTY_)
 			{
 				MessageBox.Show("Η βάση δεδομένων δεν περιέχει δεδομένα");
 			}
-			if(bReturn == (short)CLog.FLAGS._TOO_MANY_VALUES_)
+			if(nReturn == (short)CLog.FLAGS._TOO_MANY_VALUES_)
 			{
 				MessageBox.Show("Η βάση δεδομένων δεν περιέχει δεδομένα");
 			}
-			if(bReturn == (short)CLog.FLAGS._FAIL_SEARCH_)
+			if(nReturn == (short)CLog.FLAGS._FAIL_SEARCH_)
 			{
 				MessageBox.Show("Η βάση δεδομένων δεν διαβάστηκε σωστά");
 			}
-			if(bReturn == (short)CLog.FLAGS._CORRUPTED_)
+			if(nReturn == (short)CLog.FLAGS._CORRUPTED_)
 			{
 				MessageBox.Show("Η βάση δεδομένων δεν διαβάστηκε σωστά");
 			}
 			//---------------------
-			return bReturn;
+			return nReturn;
 		}
 		//--------------------------------------------------------------------------
 		public short GetNumberOfRecords(DATATYPE datatype, ref int numRecords)
@@ -1450,7 +1450,6 @@ namespace DorreRex
 						{
 							//---------------------
 							// LocalDB types don't match .NETs Type types, so I need to do this:
-      						var TypeFromLocalDb = reader.GetDataTypeName(i);
 							//---------------------
 							if(reader.GetDataTypeName(i) == "int")
 								vModifyData[iCounter][i] = reader.GetInt32(i).ToString();
