@@ -36,7 +36,7 @@ namespace DorreRex
 		{
 			Screen thisScreen     = Screen.FromControl(this);
 
-			Size              = new Size(Size.Width, (int) Math.Min((float) panelGamos1.Size.Height, 0.7f * thisScreen.WorkingArea.Height));
+			Size              = new Size(Size.Width, (int) Math.Min(panelGamos1.Size.Height, 0.7f * thisScreen.WorkingArea.Height));
 
 			CenterToScreen();
 

@@ -109,11 +109,11 @@ namespace DorreRex
 		    // with 1786 it is 2. All later coordinates are in panel units.
 		    gr.ScaleTransform(gr.VisibleClipBounds.Width / panelGamos2.Width, gr.VisibleClipBounds.Height / panelGamos2.Height);
 
-            // Despite its name, this centres text horizontally at the top of the rectangle. It is
-            // used for the cells of the table.
-            System.Drawing.StringFormat leftAlignedSF = new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.NoClip);
-			leftAlignedSF.Alignment = System.Drawing.StringAlignment.Center;
-			leftAlignedSF.LineAlignment = System.Drawing.StringAlignment.Near;
+            // Centres text horizontally at the top of the rectangle. It is used for the cells of the
+            // table.
+            System.Drawing.StringFormat centeredSF = new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.NoClip);
+			centeredSF.Alignment = System.Drawing.StringAlignment.Center;
+			centeredSF.LineAlignment = System.Drawing.StringAlignment.Near;
 
             // Right-aligned and vertically centred. It is used for the field captions and for the
             // text and combo boxes lying directly on the panel.
@@ -186,14 +186,14 @@ namespace DorreRex
 					TextBox tempTextBox = (TextBox)controls;
 					System.Drawing.Rectangle rectangleTextBox = new System.Drawing.Rectangle(0, 0, tempTextBox.ClientRectangle.Width, tempTextBox.ClientRectangle.Height);
 					rectangleTextBox.Offset(tableLayoutPanelGamos2.Location.X + tempTextBox.Location.X, tableLayoutPanelGamos2.Location.Y + tempTextBox.Location.Y + m_pMainForm.pSettings.m_VerticalTextBoxOffsetInPixelsForPrinting);
-					gr.DrawString(tempTextBox.Text, tempTextBox.Font, new System.Drawing.SolidBrush(tempTextBox.ForeColor), rectangleTextBox, leftAlignedSF);
+					gr.DrawString(tempTextBox.Text, tempTextBox.Font, new System.Drawing.SolidBrush(tempTextBox.ForeColor), rectangleTextBox, centeredSF);
 				}
                 if (controls is ComboBox)
                 {
                     ComboBox tempComboBox = (ComboBox)controls;
                     System.Drawing.Rectangle rectangleComboBox = new System.Drawing.Rectangle(0, 0, tempComboBox.ClientRectangle.Width, tempComboBox.ClientRectangle.Height);
                     rectangleComboBox.Offset(tableLayoutPanelGamos2.Location.X + tempComboBox.Location.X, tableLayoutPanelGamos2.Location.Y + tempComboBox.Location.Y + m_pMainForm.pSettings.m_VerticalComboBoxOffsetInPixelsForPrinting);
-                    gr.DrawString(tempComboBox.Text, tempComboBox.Font, new System.Drawing.SolidBrush(tempComboBox.ForeColor), rectangleComboBox, leftAlignedSF);
+                    gr.DrawString(tempComboBox.Text, tempComboBox.Font, new System.Drawing.SolidBrush(tempComboBox.ForeColor), rectangleComboBox, centeredSF);
                 }
             }
         }
@@ -204,7 +204,7 @@ namespace DorreRex
 
 			// The height is capped at 70% of the screen's working area. For example, 1040 px gives
 			// 728 px, below the panel's 1289 px. AutoScroll makes the rest reachable.
-			Size              = new Size(Size.Width, (int) Math.Min((float) panelGamos2.Size.Height, 0.7f * thisScreen.WorkingArea.Height));
+			Size              = new Size(Size.Width, (int) Math.Min(panelGamos2.Size.Height, 0.7f * thisScreen.WorkingArea.Height));
 
 			CenterToScreen();
 
