@@ -883,14 +883,14 @@ namespace DorreRex
 				return (short)CLog.FLAGS._NOT_FOUND_;
 			}
 			//---------------------
-			string sDbackupDB = m_pMainForm.pSettings.m_sDBbackupFolder + "\\" + m_sDBname + ".bak";
+			string sBackupFile = m_pMainForm.pSettings.m_sDBbackupFolder + "\\" + m_sDBname + ".bak";
 			// db backup
 			sQuery = "BACKUP DATABASE " + m_sDBname + " TO DISK = @disk;";
 			//---------------------
 			sqlCommand = new SqlCommand(sQuery, m_sqlConnection);
 			// The target path is passed as a parameter. The database name is part of the statement
 			// text, because BACKUP can't take an identifier as a parameter.
-			sqlCommand.Parameters.AddWithValue("@disk", sDbackupDB);
+			sqlCommand.Parameters.AddWithValue("@disk", sBackupFile);
 			try
 			{
 				if(!OpenConnection())
@@ -929,7 +929,7 @@ namespace DorreRex
 				return (short)CLog.FLAGS._NOT_FOUND_;
 			}
 			//---------------------
-			string sDbackupDB = m_pMainForm.pSettings.m_sDBbackupFolder + "\\" + m_sDBname + ".bak";
+			string sBackupFile = m_pMainForm.pSettings.m_sDBbackupFolder + "\\" + m_sDBname + ".bak";
 			//---------------------
 			if(!OpenConnection())
 				return (short)CLog.FLAGS._FAIL_OPEN_;
@@ -1029,7 +1029,7 @@ namespace DorreRex
 				//---------------------
 				using(sqlCommand = new SqlCommand(sQuery, m_sqlConnection))
 				{
-					sqlCommand.Parameters.AddWithValue("@disk", sDbackupDB);
+					sqlCommand.Parameters.AddWithValue("@disk", sBackupFile);
 					sqlCommand.Parameters.AddWithValue("@dataFile", sPathOfOriginalDataDB + m_sDBname + ".mdf");
 					sqlCommand.Parameters.AddWithValue("@logFile", sPathOfOriginalLogDB + m_sDBname + "_log.ldf");
 					sqlCommand.ExecuteNonQuery();
@@ -1090,7 +1090,7 @@ namespace DorreRex
 			// reads it back to check the write. Returns 0 on success, 7 if the connection fails, a
 			// Search code, or 12 if the read-back fails or differs.
 			FORMDATA	    Orgn = null;
-			FORMDATA	    Copy = null;
+			FORMDATA	    Reloaded = null;
 			short		    nReturn;
 			int			    rowID = -1;
 			SqlCommand	    sqlCommand = null;
@@ -1114,7 +1114,7 @@ namespace DorreRex
 				//---------------------
 				m_pMainForm.pMyDatabase.m_BaptisiData.CopyTo(ref Orgn);
 				//---------------------
-				Copy = m_pMainForm.pMyDatabase.m_BaptisiData;
+				Reloaded = m_pMainForm.pMyDatabase.m_BaptisiData;
 				//---------------------
 				BookNum = m_pMainForm.pMyDatabase.m_BaptisiData.m_sArrValue[1];
 				// Index 1 is BookNum and index 2 is BookYear, with index 0 being Id, following the
@@ -1146,7 +1146,7 @@ namespace DorreRex
 				//---------------------
 				m_pMainForm.pMyDatabase.m_AgamiaData.CopyTo(ref Orgn);
 				//---------------------
-				Copy = m_pMainForm.pMyDatabase.m_AgamiaData;
+				Reloaded = m_pMainForm.pMyDatabase.m_AgamiaData;
 				//---------------------
 				BookNum = m_pMainForm.pMyDatabase.m_AgamiaData.m_sArrValue[1];
 				BookYear = m_pMainForm.pMyDatabase.m_AgamiaData.m_sArrValue[2];
@@ -1175,7 +1175,7 @@ namespace DorreRex
 				//---------------------
 				m_pMainForm.pMyDatabase.m_MarriageData.CopyTo(ref Orgn);
 				//---------------------
-				Copy = m_pMainForm.pMyDatabase.m_MarriageData;
+				Reloaded = m_pMainForm.pMyDatabase.m_MarriageData;
 				//---------------------
 				BookNum = m_pMainForm.pMyDatabase.m_MarriageData.m_sArrValue[1];
 				BookYear = m_pMainForm.pMyDatabase.m_MarriageData.m_sArrValue[2];
@@ -1209,7 +1209,7 @@ namespace DorreRex
 								MessageBoxIcon.Error);
 				return (short)CLog.FLAGS._FAIL_WRITE_;
 			}
-			else if(!Orgn.IsSame(Copy, false))
+			else if(!Orgn.IsSame(Reloaded, false))
 			{
 				MessageBox.Show("Αποτυχημένη εγγραφή της βάσης δεδομένων",
 								"Μήνυμα Λάθους",
