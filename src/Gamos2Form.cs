@@ -103,11 +103,11 @@ namespace DorreRex
 		/// <summary>
 		/// Draws a page's panel and its table; Gamos1Form prints page 1 through it too.
 		/// </summary>
-		internal static void PrintPanel(System.Drawing.Graphics gr, Panel panelGamos2, TableLayoutPanel tableLayoutPanelGamos2, MainForm m_pMainForm)
+		internal static void PrintPanel(System.Drawing.Graphics gr, Panel panel, TableLayoutPanel tableLayoutPanel, MainForm pMainForm)
 		{
 		    // Maps panel pixels onto the printable area. With a 893-wide clip the X scale is 1;
 		    // with 1786 it is 2. All later coordinates are in panel units.
-		    gr.ScaleTransform(gr.VisibleClipBounds.Width / panelGamos2.Width, gr.VisibleClipBounds.Height / panelGamos2.Height);
+		    gr.ScaleTransform(gr.VisibleClipBounds.Width / panel.Width, gr.VisibleClipBounds.Height / panel.Height);
 
             // Centres text horizontally at the top of the rectangle. It is used for the cells of the
             // table.
@@ -121,11 +121,11 @@ namespace DorreRex
             rightAlignedSF.Alignment = System.Drawing.StringAlignment.Far;
 			rightAlignedSF.LineAlignment = System.Drawing.StringAlignment.Center;
 
-            foreach (Object controls in panelGamos2.Controls)
+            foreach (Object control in panel.Controls)
 			{
-                if (controls is Label)
+                if (control is Label)
                 {
-                    Label tempLabel = (Label)controls;
+                    Label tempLabel = (Label)control;
                     // These five captions are MiddleRight in the designer. Each is drawn
                     // right-aligned in a box widened by the measured width of one "#", so its
                     // right edge stays against the table.
@@ -139,60 +139,60 @@ namespace DorreRex
 					    gr.DrawString(tempLabel.Text, tempLabel.Font, new System.Drawing.SolidBrush(tempLabel.ForeColor), tempLabel.Location.X, tempLabel.Location.Y);
                 }
                 // A church without a picture prints without one.
-                if (controls is PictureBox && ((PictureBox)controls).Image != null)
+                if (control is PictureBox && ((PictureBox)control).Image != null)
                 {
-                    PictureBox tempPictureBox = (PictureBox)controls;
+                    PictureBox tempPictureBox = (PictureBox)control;
                     gr.DrawImageUnscaledAndClipped(tempPictureBox.Image,
                         new System.Drawing.Rectangle(tempPictureBox.Location.X, tempPictureBox.Location.Y, tempPictureBox.Width, tempPictureBox.Height));
                 }
-                if (controls is TextBox)
+                if (control is TextBox)
                 {
-                    TextBox tempTextBox = (TextBox)controls;
+                    TextBox tempTextBox = (TextBox)control;
                     System.Drawing.Rectangle rectangleTextBox = new System.Drawing.Rectangle(0, 0, tempTextBox.ClientRectangle.Width, tempTextBox.ClientRectangle.Height);
                     // A vertical shift from settings is applied only when printing, to line up box
                     // text with the surrounding captions on paper.
-                    rectangleTextBox.Offset(tempTextBox.Location.X, tempTextBox.Location.Y + m_pMainForm.pSettings.m_VerticalTextBoxOffsetInPixelsForPrinting);
+                    rectangleTextBox.Offset(tempTextBox.Location.X, tempTextBox.Location.Y + pMainForm.pSettings.m_VerticalTextBoxOffsetInPixelsForPrinting);
                     gr.DrawString(tempTextBox.Text, tempTextBox.Font, new System.Drawing.SolidBrush(tempTextBox.ForeColor), rectangleTextBox, rightAlignedSF);
                 }
-                if (controls is ComboBox)
+                if (control is ComboBox)
                 {
-                    ComboBox tempComboBox = (ComboBox)controls;
+                    ComboBox tempComboBox = (ComboBox)control;
                     System.Drawing.Rectangle rectangleComboBox = new System.Drawing.Rectangle(0, 0, tempComboBox.ClientRectangle.Width, tempComboBox.ClientRectangle.Height);
-                    rectangleComboBox.Offset(tempComboBox.Location.X, tempComboBox.Location.Y + m_pMainForm.pSettings.m_VerticalComboBoxOffsetInPixelsForPrinting);
+                    rectangleComboBox.Offset(tempComboBox.Location.X, tempComboBox.Location.Y + pMainForm.pSettings.m_VerticalComboBoxOffsetInPixelsForPrinting);
                     gr.DrawString(tempComboBox.Text, tempComboBox.Font, new System.Drawing.SolidBrush(tempComboBox.ForeColor), rectangleComboBox, rightAlignedSF);
                 }
             }
 
 			// Controls inside the table report their positions relative to the table, so the
 			// table's own location is added to each.
-			foreach (Object controls in tableLayoutPanelGamos2.Controls)
+			foreach (Object control in tableLayoutPanel.Controls)
 			{
-				if (controls is Label)
+				if (control is Label)
 				{
-					Label tempLabel = (Label)controls;
+					Label tempLabel = (Label)control;
 					gr.DrawString(tempLabel.Text, tempLabel.Font, new System.Drawing.SolidBrush(tempLabel.ForeColor),
-					    tableLayoutPanelGamos2.Location.X + tempLabel.Location.X, tableLayoutPanelGamos2.Location.Y + tempLabel.Location.Y);
+					    tableLayoutPanel.Location.X + tempLabel.Location.X, tableLayoutPanel.Location.Y + tempLabel.Location.Y);
 				}
-				if (controls is PictureBox)
+				if (control is PictureBox)
 				{
-					PictureBox tempPictureBox = (PictureBox)controls;
+					PictureBox tempPictureBox = (PictureBox)control;
 					gr.DrawImageUnscaledAndClipped(tempPictureBox.Image,
-						new System.Drawing.Rectangle(tableLayoutPanelGamos2.Location.X + tempPictureBox.Location.X,
-						                             tableLayoutPanelGamos2.Location.Y + tempPictureBox.Location.Y,
+						new System.Drawing.Rectangle(tableLayoutPanel.Location.X + tempPictureBox.Location.X,
+						                             tableLayoutPanel.Location.Y + tempPictureBox.Location.Y,
 						                             tempPictureBox.Width, tempPictureBox.Height));
 				}
-				if (controls is TextBox)
+				if (control is TextBox)
 				{
-					TextBox tempTextBox = (TextBox)controls;
+					TextBox tempTextBox = (TextBox)control;
 					System.Drawing.Rectangle rectangleTextBox = new System.Drawing.Rectangle(0, 0, tempTextBox.ClientRectangle.Width, tempTextBox.ClientRectangle.Height);
-					rectangleTextBox.Offset(tableLayoutPanelGamos2.Location.X + tempTextBox.Location.X, tableLayoutPanelGamos2.Location.Y + tempTextBox.Location.Y + m_pMainForm.pSettings.m_VerticalTextBoxOffsetInPixelsForPrinting);
+					rectangleTextBox.Offset(tableLayoutPanel.Location.X + tempTextBox.Location.X, tableLayoutPanel.Location.Y + tempTextBox.Location.Y + pMainForm.pSettings.m_VerticalTextBoxOffsetInPixelsForPrinting);
 					gr.DrawString(tempTextBox.Text, tempTextBox.Font, new System.Drawing.SolidBrush(tempTextBox.ForeColor), rectangleTextBox, centeredSF);
 				}
-                if (controls is ComboBox)
+                if (control is ComboBox)
                 {
-                    ComboBox tempComboBox = (ComboBox)controls;
+                    ComboBox tempComboBox = (ComboBox)control;
                     System.Drawing.Rectangle rectangleComboBox = new System.Drawing.Rectangle(0, 0, tempComboBox.ClientRectangle.Width, tempComboBox.ClientRectangle.Height);
-                    rectangleComboBox.Offset(tableLayoutPanelGamos2.Location.X + tempComboBox.Location.X, tableLayoutPanelGamos2.Location.Y + tempComboBox.Location.Y + m_pMainForm.pSettings.m_VerticalComboBoxOffsetInPixelsForPrinting);
+                    rectangleComboBox.Offset(tableLayoutPanel.Location.X + tempComboBox.Location.X, tableLayoutPanel.Location.Y + tempComboBox.Location.Y + pMainForm.pSettings.m_VerticalComboBoxOffsetInPixelsForPrinting);
                     gr.DrawString(tempComboBox.Text, tempComboBox.Font, new System.Drawing.SolidBrush(tempComboBox.ForeColor), rectangleComboBox, centeredSF);
                 }
             }
