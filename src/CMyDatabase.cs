@@ -562,17 +562,12 @@ namespace DorreRex
 		{
 			string             sQuery = "";
 			short              nReturn = -1;
-			SqlCommand	       sqlCommand = null;
 			List<string[]>     vModifyData = null;
 			//---------------------
 			if(!OpenConnection())
 				return (short)CLog.FLAGS._FAIL_OPEN_;
 			//---------------------
 			ResetFormData();
-			//---------------------
-			sqlCommand = new SqlCommand();
-			sqlCommand.Connection = m_sqlConnection;
-			sqlCommand.CommandType = CommandType.Text;
 			//---------------------
 			if(datatype == DATATYPE.BAPTISI)
 			{
@@ -1093,15 +1088,10 @@ namespace DorreRex
 			FORMDATA	    Reloaded = null;
 			short		    nReturn;
 			int			    rowID = -1;
-			SqlCommand	    sqlCommand = null;
 			//---------------------
 			// open the connection if not open
 			if(!OpenConnection())
 				return (short)CLog.FLAGS._FAIL_OPEN_;
-
-			sqlCommand = new SqlCommand();
-			sqlCommand.Connection = m_sqlConnection;
-			sqlCommand.CommandType = CommandType.Text;
 			//---------------------
 			string BookNum;
 			string BookYear;

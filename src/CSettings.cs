@@ -36,9 +36,6 @@ namespace DorreRex
         /// </summary>
         public short ReadFile()
         {
-            
-            DateTime now = DateTime.Now;
-
             bool result = false;
 
             string line, ln, tempstr;
